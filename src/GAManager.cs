@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class GAManager {
+
+	public void LogDesignEvent(string eventName)
+	{
+		Debug.Log(eventName);
+	}
+}

@@ -1,0 +1,4 @@
+public class SingeltonBase<T> where T : new() {
+
+	public static T Instance = new T();
+}

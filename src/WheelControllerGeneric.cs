@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class WheelControllerGeneric : MonoBehaviour {
+
+	public void LevelCompleted()
+	{
+		TimeTrialHandler.isLevelFinished = true;
+	}
+}
