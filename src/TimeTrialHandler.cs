@@ -51,7 +51,7 @@ public class TimeTrialHandler : MonoBehaviour {
             int index = Random.Range(0, tempArray.Length);
             GameObject tempGobject = Instantiate(Resources.Load("car_logo"),tempArray[index].transform.position, new Quaternion(0f,0f,-0.7071068f,0.7071068f)) as GameObject;
             tempGobject.transform.localPosition = new Vector3(tempGobject.transform.localPosition.x, tempGobject.transform.localPosition.y + 0.65f, tempGobject.transform.localPosition.z);
-            tempGobject.gameObject.GetComponent<RotateGameObject>().enabled = true;
+            tempGobject.GetComponent<RotateGameObject>().enabled = true;
         }
     }
 }

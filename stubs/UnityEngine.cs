@@ -27,7 +27,6 @@ public class GameObject : Object {
 	public MonoBehaviour script;
 	public Transform transform = new();
 	public bool activeSelf = true;
-	public GameObject gameObject => this;
 	public void SetActive(bool value) => activeSelf = value;
 	public T GetComponent<T>() where T : MonoBehaviour => script as T;
 	public static GameObject[] FindGameObjectsWithTag(string tag) => scene.FindAll(o => o.activeSelf && o.tag == tag).ToArray();
